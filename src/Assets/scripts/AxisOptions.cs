@@ -1,0 +1,6 @@
+public enum AxisOptions
+{
+    Both,
+    Horizontal,
+    Vertical
+}

@@ -1,0 +1,6 @@
+public enum ControllerType
+{
+    keyboard,
+    touchscreen,
+    remote
+}

@@ -1,0 +1,5 @@
+public interface ISecondaryAction
+{
+    string SecondaryVerb { get; }
+    void SecondaryAction();
+}
